@@ -116,8 +116,10 @@ public static class Program
             Texture t = ((RawImage)c).texture;
             if (t == null)
                 return "RawImage without texture";
-            string playing = t is WebCamTexture ? (((WebCamTexture)t).isPlaying ? ", playing" : ", stopped") : "";
-            return "RawImage " + t.GetType().Name + " " + t.width + "x" + t.height + playing + ", changed at frame " + t.changedFrame;
+            string state = t is WebCamTexture ? (((WebCamTexture)t).isPlaying ? ", playing" : ", stopped") : "";
+            if (t is Texture2D)
+                state = ", first pixel (" + string.Join(",", ((Texture2D)t).GetRawTextureData().Take(4)) + ")";
+            return "RawImage " + t.GetType().Name + " " + t.width + "x" + t.height + state + ", changed at frame " + t.changedFrame;
         }
         if (c is Text)
             return "Text \"" + ((Text)c).text + "\"";

@@ -81,5 +81,10 @@ namespace UnityEngine
         {
             frameCount++;
         }
+
+        internal static void Reset()
+        {
+            frameCount = 0;
+        }
     }
 }

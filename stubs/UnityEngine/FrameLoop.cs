@@ -43,7 +43,8 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Destroys every object, kept ones included: the end of a run, or between tests.
+        /// Destroys every object, kept ones included, and sets the clock back: the end of a run, or
+        /// between tests.
         /// </summary>
         public static void DestroyAll()
         {
@@ -52,6 +53,7 @@ namespace UnityEngine
             ProcessDestroyed();
             sToStart.Clear();
             sCoroutines.Clear();
+            Time.Reset();
         }
 
         internal static void Added(Component c)

@@ -1,0 +1,41 @@
+using Byn.Dwrtc;
+using Byn.Dwrtc.Native;
+using WebRtcCSharp;
+
+namespace Byn.Awrtc.Native
+{
+    /// <summary>
+    /// Creates peers, streams, networks and calls over the native WebRTC library.
+    /// </summary>
+    public class NativeWebRtcCallFactory
+    {
+        RTCPeerConnectionFactoryRef mFactory;
+
+        public NativeWebRtcCallFactory()
+        {
+            mFactory = RTCPeerConnectionFactory.Create();
+            mFactory.Initialize();
+        }
+
+        public ICsPeer CreatePeer(PeerConnectionInterface.RTCConfiguration config)
+        {
+            return new NativeCsPeer(mFactory.CreateAsyncPeer(config));
+        }
+
+        public ICsMediaStream CreateStream(MediaConstraints constraints)
+        {
+            return new NativeMediaStream(mFactory.CreatePollingMediaStream(constraints));
+        }
+
+        public string[] GetVideoDevices()
+        {
+            using (StringVector devices = mFactory.GetVideoDevices())
+            {
+                string[] names = new string[devices.Count];
+                for (int i = 0; i < names.Length; i++)
+                    names[i] = devices[i];
+                return names;
+            }
+        }
+    }
+}
