@@ -27,6 +27,14 @@ namespace Byn.Awrtc.Native
             return new NativeMediaStream(mFactory.CreatePollingMediaStream(constraints));
         }
 
+        /// <summary>
+        /// A WebRTC network whose signalling is a new LocalNetwork.
+        /// </summary>
+        public IBasicNetwork CreateBasicNetwork()
+        {
+            return new WebRtcNetwork(this, new LocalNetwork(), new IceServer[0]);
+        }
+
         public string[] GetVideoDevices()
         {
             using (StringVector devices = mFactory.GetVideoDevices())

@@ -31,5 +31,10 @@ namespace Byn.Awrtc.Unity
         {
             return mFactory.GetVideoDevices();
         }
+
+        public IBasicNetwork CreateBasicNetwork()
+        {
+            return mFactory.CreateBasicNetwork();
+        }
     }
 }
