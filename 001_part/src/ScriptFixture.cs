@@ -11,12 +11,14 @@ public class ScriptFixture
 {
     protected readonly List<string> mLog = new List<string>();
     protected readonly List<string> mErrors = new List<string>();
+    protected readonly List<string> mWarnings = new List<string>();
 
     [SetUp]
     public void StartLog()
     {
         mLog.Clear();
         mErrors.Clear();
+        mWarnings.Clear();
         Application.logMessageReceived += OnLog;
     }
 
@@ -32,6 +34,8 @@ public class ScriptFixture
         mLog.Add(condition);
         if (type == LogType.Error || type == LogType.Exception)
             mErrors.Add(condition);
+        if (type == LogType.Warning)
+            mWarnings.Add(condition);
     }
 
     protected static T Create<T>(System.Type component = null) where T : MonoBehaviour

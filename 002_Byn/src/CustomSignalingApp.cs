@@ -32,6 +32,7 @@ public partial class CustomSignalingApp : MonoBehaviour
     // Use this for initialization
     IEnumerator Start()
     {
+        SLog.SetLogger(OnLog);
         NativeWebRtcCallFactory factory = UnityCallFactory.Instance.InternalFactory as NativeWebRtcCallFactory;
         if (factory != null)
         {
@@ -40,8 +41,8 @@ public partial class CustomSignalingApp : MonoBehaviour
                 new IceServer(uStunServer,string.Empty,string.Empty)
             };
 
-            // Signalling goes through TestSignalingSystem instead of the default server-based one.
-            SignalingConfig conf = new SignalingConfig(new TestSignalingSystem());
+            // Signalling goes through LocalNetwork instead of the default server-based one.
+            SignalingConfig conf = new SignalingConfig(new LocalNetwork());
 
             mMediaNetwork = factory.CreateMediaNetwork(conf, iceServers);
             mIndex = sInstances;
@@ -234,8 +235,8 @@ public partial class CustomSignalingApp : MonoBehaviour
     {
         if (uVideoOutput != null && frame != null)
         {
-            // Hands the frame to the two-argument overload, which fills or replaces mVideoTexture.
-            UpdateTexture(ref mVideoTexture, frame);
+            // Hands the frame to UnityMediaHelper, which fills or replaces mVideoTexture.
+            UnityMediaHelper.UpdateTexture(frame, ref mVideoTexture);
             uVideoOutput.texture = mVideoTexture;
         }
     }

@@ -1,3 +1,4 @@
+using Byn.Awrtc.Base;
 using Byn.Dwrtc;
 using Byn.Dwrtc.Native;
 using WebRtcCSharp;
@@ -33,6 +34,19 @@ namespace Byn.Awrtc.Native
         public IBasicNetwork CreateBasicNetwork()
         {
             return new WebRtcNetwork(this, new LocalNetwork(), new IceServer[0]);
+        }
+
+        public IMediaNetwork CreateMediaNetwork(SignalingConfig signaling, IceServer[] iceServers)
+        {
+            return new NativeMediaNetwork(this, signaling, iceServers);
+        }
+
+        /// <summary>
+        /// A call over a media network whose signalling is a new LocalNetwork.
+        /// </summary>
+        public ICall Create(NetworkConfig config)
+        {
+            return new MediaCall(CreateMediaNetwork(new SignalingConfig(new LocalNetwork()), config.IceServers.ToArray()), config);
         }
 
         public string[] GetVideoDevices()

@@ -21,6 +21,7 @@ namespace Byn.Awrtc.Native
 
         protected class Connection
         {
+            public ConnectionId Id;
             public NativeCsPeer Peer;
             public AsyncDataChannelRef Reliable;
             public AsyncDataChannelRef Unreliable;
@@ -131,6 +132,7 @@ namespace Byn.Awrtc.Native
         Connection CreateConnection(ConnectionId id)
         {
             Connection c = new Connection();
+            c.Id = id;
             c.Outgoing = mOutgoing.Remove(id);
             using (PeerConnectionInterface.RTCConfiguration config = new PeerConnectionInterface.RTCConfiguration())
             {
@@ -145,9 +147,9 @@ namespace Byn.Awrtc.Native
                 }
                 c.Peer = (NativeCsPeer)mFactory.CreatePeer(config);
             }
-            c.Peer.EventTriggered += args => OnPeerEvent(id, c, args);
+            c.Peer.EventTriggered += args => OnPeerEvent(c, args);
             mConnections[id] = c;
-            OnPeerCreated(id, c);
+            OnPeerCreated(c);
             return c;
         }
 
@@ -163,12 +165,13 @@ namespace Byn.Awrtc.Native
         /// <summary>
         /// Lets a network add what its peers need before the first offer or answer.
         /// </summary>
-        protected virtual void OnPeerCreated(ConnectionId id, Connection c)
+        protected virtual void OnPeerCreated(Connection c)
         {
         }
 
-        protected virtual void OnPeerEvent(ConnectionId id, Connection c, CsPeerEventArgs args)
+        protected virtual void OnPeerEvent(Connection c, CsPeerEventArgs args)
         {
+            ConnectionId id = c.Id;
             CsPeerEventStringArgs text = args as CsPeerEventStringArgs;
             switch (args.EventType)
             {
@@ -197,6 +200,7 @@ namespace Byn.Awrtc.Native
                     if (c.OpenChannels == 2)
                     {
                         c.Announced = true;
+                        SLog.L("Connection " + id + " is open");
                         mEvents.Enqueue(new NetworkEvent(NetEventType.NewConnection, id, (string)null));
                     }
                     break;
@@ -258,10 +262,10 @@ namespace Byn.Awrtc.Native
             NetEventType type = c.Announced ? NetEventType.Disconnected : c.Outgoing ? NetEventType.ConnectionFailed : NetEventType.Invalid;
             if (type != NetEventType.Invalid)
                 mEvents.Enqueue(new NetworkEvent(type, id, (string)null));
-            OnClosed(id);
+            OnClosed(c);
         }
 
-        protected virtual void OnClosed(ConnectionId id)
+        protected virtual void OnClosed(Connection c)
         {
         }
 

@@ -32,6 +32,11 @@ namespace Byn.Awrtc.Unity
             return mFactory.GetVideoDevices();
         }
 
+        public ICall Create(NetworkConfig config)
+        {
+            return mFactory.Create(config);
+        }
+
         public IBasicNetwork CreateBasicNetwork()
         {
             return mFactory.CreateBasicNetwork();
