@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Does the Unity player's part: builds the scene objects from its arguments, runs frames, shows
-/// the screen as text and destroys everything.
+/// the screen as text after each run of frames and at the end, and destroys everything.
 ///
 ///   Script | Script+Component   a new object with that script (and component); it becomes current
 ///   Field=value                 sets a public field of the current object
@@ -30,6 +30,7 @@ public static class Program
             if (int.TryParse(step, out frames))
             {
                 FrameLoop.Run(frames);
+                Show();
             }
             else if (step.Contains('='))
             {
@@ -50,7 +51,8 @@ public static class Program
                 current.GetType().GetMethod(step).Invoke(current, null);
             }
         }
-        Show();
+        if (args.Length == 0 || int.TryParse(args[args.Length - 1], out int last) == false)
+            Show();
         FrameLoop.DestroyAll();
     }
 
