@@ -132,6 +132,8 @@ public static class Program
             AudioSource s = (AudioSource)c;
             return "AudioSource playing: " + s.isPlaying + ", clip: " + (s.clip == null ? "none" : s.clip.samples + " samples") + ", mute: " + s.mute;
         }
+        if (c is MonoBehaviour)
+            return "script " + c.GetType().Name;
         return null;
     }
 }

@@ -42,7 +42,7 @@ public class MenuTestScript : MonoBehaviour
         Debug.Log("Trigger unity to load the so file before java tries it");
         // Querying the versions calls into the native plugin first, so Unity loads the .so before
         // any Java code needs it.
-        Debug.Log("Version info: [" + NativeAwrtcFactory.GetVersion() + "] / [" + NativeAwrtcFactory.GetWrapperVersion() + "] / [" + NativeAwrtcFactory.GetWebRtcVersion() + "]");
+        Debug.Log("Version info: [" + NativeWebRtcCallFactory.GetVersion() + "] / [" + NativeWebRtcCallFactory.GetWrapperVersion() + "] / [" + NativeWebRtcCallFactory.GetWebRtcVersion() + "]");
         //Test java side of things
         AndroidJavaClass pcfClass = new AndroidJavaClass("org.webrtc.PeerConnectionFactory");
 

@@ -43,8 +43,8 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Destroys every object, kept ones included, and sets the clock back: the end of a run, or
-        /// between tests.
+        /// Destroys every object, kept ones included, and sets the clock and the Android device back:
+        /// the end of a run, or between tests.
         /// </summary>
         public static void DestroyAll()
         {
@@ -54,6 +54,7 @@ namespace UnityEngine
             sToStart.Clear();
             sCoroutines.Clear();
             Time.Reset();
+            AndroidStandIn.UnityPlayer.currentActivity = new AndroidStandIn.Activity();
         }
 
         internal static void Added(Component c)

@@ -10,6 +10,11 @@ namespace Byn.Awrtc.Native
     /// </summary>
     public class NativeWebRtcCallFactory
     {
+        /// <summary>
+        /// This library's version.
+        /// </summary>
+        const string VERSION = "1.0.0";
+
         RTCPeerConnectionFactoryRef mFactory;
 
         public NativeWebRtcCallFactory()
@@ -47,6 +52,27 @@ namespace Byn.Awrtc.Native
         public ICall Create(NetworkConfig config)
         {
             return new MediaCall(CreateMediaNetwork(new SignalingConfig(new LocalNetwork()), config.IceServers.ToArray()), config);
+        }
+
+        public static string GetVersion()
+        {
+            return VERSION;
+        }
+
+        /// <summary>
+        /// The native library's own version.
+        /// </summary>
+        public static string GetWrapperVersion()
+        {
+            return WebRtcWrap.GetVersion();
+        }
+
+        /// <summary>
+        /// The version of the WebRTC stack in the native library.
+        /// </summary>
+        public static string GetWebRtcVersion()
+        {
+            return WebRtcWrap.GetWebRtcVersion();
         }
 
         public string[] GetVideoDevices()
