@@ -92,7 +92,8 @@ public static class Program
     }
 
     /// <summary>
-    /// Prints each object's UI: images, texts, buttons and audio sources.
+    /// Prints each object's UI: images, texts, buttons, input fields, dropdowns, audio sources and
+    /// the scripts.
     /// </summary>
     static void Show()
     {
@@ -127,6 +128,10 @@ public static class Program
             return "Text \"" + ((Text)c).text + "\"";
         if (c is Button)
             return "Button interactable: " + ((Button)c).interactable;
+        if (c is InputField)
+            return "InputField \"" + ((InputField)c).text + "\"";
+        if (c is Dropdown)
+            return "Dropdown " + string.Join(",", ((Dropdown)c).options.Select(x => x.text)) + ", value " + ((Dropdown)c).value;
         if (c is AudioSource)
         {
             AudioSource s = (AudioSource)c;
