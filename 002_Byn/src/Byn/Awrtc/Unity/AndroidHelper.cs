@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Byn.Awrtc.Unity
@@ -147,7 +148,7 @@ namespace Byn.Awrtc.Unity
         /// </summary>
         public static void RequestPermissions(bool microphone, bool camera, bool audioSettings, int requestCode)
         {
-            var permissions = new System.Collections.Generic.List<string>();
+            List<string> permissions = new List<string>();
             if (microphone)
                 permissions.Add(PERMISSION_MICROPHONE);
             if (camera)
