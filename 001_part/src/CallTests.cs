@@ -30,6 +30,24 @@ public class CallTests : ScriptFixture
         CollectionAssert.IsEmpty(mErrors);
     }
 
+    /// <summary>
+    /// An AllowRenegotiationCallApp whose call factory is not ready yet.
+    /// </summary>
+    class WaitingCallApp : AllowRenegotiationCallApp
+    {
+        protected override void OnCallFactoryReady()
+        {
+        }
+    }
+
+    [Test]
+    public void AllowRenegotiationCallAppWaitsForTheCallFactory()
+    {
+        Create<WaitingCallApp>();
+        FrameLoop.Run(2);
+        CollectionAssert.IsEmpty(mErrors);
+    }
+
     [Test]
     public void ConfigureDuringACallWithoutRenegotiationFails()
     {

@@ -53,7 +53,11 @@ public class AllowRenegotiationCallApp : CallApp
         //compare current rendering of Audio/Video checkbox. 
         //if something has changed update config and call media update
         bool hasChanged = false;
-        // mConfig is set in CreateMediaConfig; until that has run this dereference fails.
+        // mConfig is set in CreateMediaConfig; until that has run there is nothing to compare.
+        if (mConfig == null)
+        {
+            return;
+        }
         if (mConfig.Audio != Audio)
         {
             mConfig.Audio = Audio;
