@@ -21,8 +21,9 @@ public class MenuTestScript : MonoBehaviour
     public void TestInit () {
         Debug.Log("TestInit with Test.MonoPInvokeCallback");
         // Hands TestOutput to the native side; the native code then logs through it, so output
-        // shows up in the Unity log.
-        Test.TestLog(TestOutput);
+        // shows up in the Unity log. q keeps the delegate alive while native code may call it.
+        q = TestOutput;
+        Test.TestLog(q);
     }
 
     /// <summary>
