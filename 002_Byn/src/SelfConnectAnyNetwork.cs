@@ -210,11 +210,14 @@ public class SelfConnectAnyNetwork : MonoBehaviour
 
     }
     /// <summary>
-    /// Sets the state to TestFailed, and FixedUpdate does nothing in that state.
+    /// Sets the state to TestFailed, and FixedUpdate does nothing in that state, so both networks
+    /// are disposed here.
     /// </summary>
     void Fail(string s)
     {
         Debug.LogError(s);
         mState = TestState.TestFailed;
+        mNet2.Dispose();
+        mNet1.Dispose();
     }
 }
