@@ -10,6 +10,10 @@ using UnityEngine.UI;
 /// </summary>
 public class UnityCameraTest : MonoBehaviour
 {
+    /// <summary>
+    /// The currently capturing texture
+    /// </summary>
+    WebCamTexture texture = null;
     // Use this for initialization
     void Start()
     {
@@ -30,7 +34,7 @@ public class UnityCameraTest : MonoBehaviour
         Debug.Log("Selected device " + device.name);
 
         //1) create a texture with whatever resolution we want
-        WebCamTexture texture = new WebCamTexture(device.name, 640, 360, 15);
+        texture = new WebCamTexture(device.name, 640, 360, 15);
         //2) start the stream
         texture.Play();
         //3) assign the texture
@@ -41,5 +45,14 @@ public class UnityCameraTest : MonoBehaviour
     void Update()
     {
 
+    }
+
+    /// <summary>
+    /// Releases the camera
+    /// </summary>
+    void OnDestroy()
+    {
+        if (texture != null)
+            texture.Stop();
     }
 }

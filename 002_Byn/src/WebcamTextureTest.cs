@@ -41,4 +41,13 @@ public class WebcamTextureTest : MonoBehaviour
             Debug.Log("Resolution: " + texture.width +"x" +texture.height);
         }
     }
+
+    /// <summary>
+    /// Releases the camera
+    /// </summary>
+    void OnDestroy()
+    {
+        if (texture != null)
+            texture.Stop();
+    }
 }

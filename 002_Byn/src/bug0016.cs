@@ -9,6 +9,7 @@ using UnityEngine.UI;
 public class bug0016 : MonoBehaviour
 {
     public RawImage _Image;
+    WebCamTexture tex = null;
 
 
     // Use this for initialization
@@ -23,7 +24,7 @@ public class bug0016 : MonoBehaviour
         // Real-time wait so the new scene has loaded before the camera starts, even if time scale
         // is zero.
         yield return new WaitForSecondsRealtime(0.25f);
-        WebCamTexture tex = new WebCamTexture();
+        tex = new WebCamTexture();
       
         tex.Play();
         _Image.texture = tex;
@@ -33,5 +34,14 @@ public class bug0016 : MonoBehaviour
     void Update()
     {
 
+    }
+
+    /// <summary>
+    /// Releases the camera
+    /// </summary>
+    void OnDestroy()
+    {
+        if (tex != null)
+            tex.Stop();
     }
 }
