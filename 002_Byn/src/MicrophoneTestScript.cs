@@ -38,7 +38,8 @@ public class MicrophoneTestScript : MonoBehaviour
             //start a recording
             StartRecording();
             //UI
-            _RecordButton.gameObject.GetComponentInChildren<Text>().text = "Stop";
+            if (mRecordingDev != null)
+                _RecordButton.gameObject.GetComponentInChildren<Text>().text = "Stop";
         }
         else
         {
@@ -66,8 +67,8 @@ public class MicrophoneTestScript : MonoBehaviour
             Debug.LogError("Already recording.");
             return;
         }
-        // Without a microphone the device name stays null, so the button label changes but the
-        // next press tries to start again.
+        // Without a microphone the device name stays null, so the button label stays and the next
+        // press tries to start again.
         if (Microphone.devices.Length > 0)
         {
             //select the first microphone and start a recording with a max time of 10 seconds and a frequency of 44.1kHz (the default value for the audio engine)
